@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TempSensorAnalyzer.DataCalibration;
+using TempSensorAnalyzer.DataHandle;
+using TempSensorAnalyzer.GUI;
+using Xunit;
+
+// Two tests building controls at once crash Mono's native text drawing now and then.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TempSensorAnalyzer.Tests
+{
+    public class MainFormTests
+    {
+        private const string Mea = "<type>2</type><startTemp>-40.5</startTemp><stepTemp>10</stepTemp><endTemp>85</endTemp><ver>3</ver>\n" +
+                                   "<data>\n1.5;12;9;0.5\n2.5;8;7;3\n</data>\n";
+        private readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+        private string WriteFile(string name, string text)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        private string WriteCal(string name, string notes, params DataPoint[] points)
+        {
+            Calibration cal = new Calibration { Type = 1, Notes = notes, DataPoints = points.ToList() };
+            string path = Path.Combine(dir, name + ".cal");
+            Serialize.WriteToBinaryFile(path, cal);
+            return path;
+        }
+
+        internal static double[] Values(IEnumerable<DataPoint> points)
+        {
+            return points.SelectMany(p => new[] { p.MeasPoint, p.EtalonPoint, p.UnkPoint, p.CjPoint }).ToArray();
+        }
+
+        private static TabControl Tabs(MainForm form) { return form.Controls.OfType<TabControl>().Single(); }
+
+        private static Control Find(Control root, string name) { return root.Controls.Find(name, true).Single(); }
+
+        // Answers the importForm that the next OpenFile shows, from inside its modal loop.
+        private static void AnswerImport(DateTime stamp, string notes, string button)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList().OfType<importForm>())
+                {
+                    timer.Stop();
+                    ((DateTimePicker)Find(form, "dtpTimeStamp")).Value = stamp;
+                    Find(form, "tbNotes").Text = notes;
+                    ((Button)Find(form, button)).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void OpeningCalGivesPageTitledWithFileNameHoldingPointsAndNotes()
+        {
+            string path = WriteCal("ref", "old notes", new DataPoint(1, 2, 3, 0));
+            using (MainForm form = new MainForm())
+            {
+                form.OpenFile(path);
+                MyPage page = (MyPage)Tabs(form).SelectedTab;
+                Assert.Equal("ref", page.Text);
+                Assert.Equal("old notes", Find(page, "rtbNotes").Text);
+                Assert.Equal(new double[] { 1, 2, 3, 0 }, Values(page.RTCal.DataPoints));
+            }
+        }
+
+        [Fact]
+        public void ImportingMeaTakesTimeStampAndNotesFromImportFormAndCancelOpensNothing()
+        {
+            string path = WriteFile("sensor.mea", Mea);
+            DateTime stamp = new DateTime(2024, 5, 6, 7, 8, 9);
+            using (MainForm form = new MainForm())
+            {
+                AnswerImport(stamp, "bath 2", "btnOK");
+                form.OpenFile(path);
+                MyPage page = (MyPage)Tabs(form).SelectedTab;
+                Assert.Equal("sensor*", page.Text);
+                Assert.Equal(new object[] { (short)2, -40.5, 10d, 85d, (short)3, stamp, "bath 2" },
+                             new object[] { page.RTCal.Type, page.RTCal.StartTemp, page.RTCal.StepTemp, page.RTCal.StopTemp,
+                                            page.RTCal.Version, page.RTCal.TimeStamp, page.Notes });
+                Assert.Equal(new[] { 1.5, 12, 9, 0.5, 2.5, 8, 7, 3 }, Values(page.RTCal.DataPoints));
+
+                AnswerImport(stamp, "", "btnCancel");
+                form.OpenFile(path);
+                Assert.Single(Tabs(form).TabPages);
+            }
+        }
+
+        [Fact]
+        public void MalformedMeaThrows()
+        {
+            string path = WriteFile("bad.mea", "<type>2</type>\n<data>\n1;2\n</data>\n");
+            Assert.ThrowsAny<Exception>(() => new GetCalibration().OpenCalibFile(path));
+        }
+
+        [Fact]
+        public void EditingNotesMarksCalPageUnsavedUntilTheOldTextIsBack()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.OpenFile(WriteCal("ref", "old notes"));
+                MyPage page = (MyPage)Tabs(form).SelectedTab;
+                Control notes = Find(page, "rtbNotes");
+
+                notes.Text = "new notes";
+                Assert.Equal("ref*", page.Text);
+                Assert.False(page.IsSaved);
+
+                notes.Text = "old notes";
+                Assert.Equal("ref", page.Text);
+                Assert.True(page.IsSaved);
+            }
+        }
+    }
+}
