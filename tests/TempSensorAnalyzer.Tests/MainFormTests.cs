@@ -41,6 +41,12 @@ namespace TempSensorAnalyzer.Tests
 
         private static TabControl Tabs(MainForm form) { return form.Controls.OfType<TabControl>().Single(); }
 
+        private static void ClickMenu(MainForm form, string menu, string item)
+        {
+            ToolStripMenuItem top = form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu);
+            top.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
+        }
+
         private static Control Find(Control root, string name) { return root.Controls.Find(name, true).Single(); }
 
         // Answers the importForm that the next OpenFile shows, from inside its modal loop.
@@ -119,6 +125,51 @@ namespace TempSensorAnalyzer.Tests
                 notes.Text = "old notes";
                 Assert.Equal("ref", page.Text);
                 Assert.True(page.IsSaved);
+            }
+        }
+
+        [Fact]
+        public void SavingImportedTabWritesCalThatReadsBackEqualAndDropsTheStar()
+        {
+            DateTime stamp = new DateTime(2024, 5, 6, 7, 8, 9);
+            using (MainForm form = new MainForm())
+            {
+                AnswerImport(stamp, "bath 2", "btnOK");
+                form.OpenFile(WriteFile("sensor.mea", Mea));
+                MyPage page = (MyPage)Tabs(form).SelectedTab;
+                Find(page, "rtbNotes").Text = "edited";
+                string path = Path.Combine(dir, "saved.cal");
+
+                form.SavePage(page, path);
+
+                Assert.Equal("saved", page.Text);
+                GetCalibration reread = new GetCalibration();
+                Assert.True(reread.OpenCalibFile(path));
+                RunTimeCal data = reread.GetData();
+                Assert.Equal(new object[] { (short)2, -40.5, 10d, 85d, (short)3, stamp, "edited" },
+                             new object[] { data.Type, data.StartTemp, data.StepTemp, data.StopTemp, data.Version, data.TimeStamp, data.Notes });
+                Assert.Equal(Values(page.RTCal.DataPoints), Values(data.DataPoints));
+            }
+        }
+
+        [Fact]
+        public void InterpolateFromMenuOpensUnsavedCalibratedTabAgainstTheReference()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.OpenFile(WriteCal("ref", "", new DataPoint(0, 0, 100, 0), new DataPoint(0, 10, 120, 0)));
+                form.OpenFile(WriteCal("sensor", "", new DataPoint(1, 5, 9, 0)));
+                TabControl tabs = Tabs(form);
+                tabs.SelectedIndex = 0;
+                ClickMenu(form, "&Calibration", "Set as &reference");
+                tabs.SelectedIndex = 1;
+                ClickMenu(form, "&Calibration", "&Interpolate");
+
+                MyPage page = (MyPage)tabs.SelectedTab;
+                Assert.Equal(3, tabs.TabPages.Count);
+                Assert.Equal("sensor_cal*", page.Text);
+                Assert.False(page.RTCal.isReferenceCal || page.IsCalFile || page.IsSaved);
+                Assert.Equal(new double[] { 1, 5, 110, 0 }, Values(page.RTCal.DataPoints));
             }
         }
     }

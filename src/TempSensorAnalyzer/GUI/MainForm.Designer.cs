@@ -31,6 +31,10 @@ namespace TempSensorAnalyzer.GUI
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.calibrationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.setAsReferenceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.interpolateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -38,14 +42,16 @@ namespace TempSensorAnalyzer.GUI
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.calibrationToolStripMenuItem});
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.TabIndex = 0;
             // 
             // fileToolStripMenuItem
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.openToolStripMenuItem});
+            this.openToolStripMenuItem,
+            this.saveToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Text = "&File";
             // 
@@ -54,6 +60,32 @@ namespace TempSensorAnalyzer.GUI
             this.openToolStripMenuItem.Name = "openToolStripMenuItem";
             this.openToolStripMenuItem.Text = "&Open...";
             this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            // 
+            // saveToolStripMenuItem
+            // 
+            this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
+            this.saveToolStripMenuItem.Text = "&Save...";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            // 
+            // calibrationToolStripMenuItem
+            // 
+            this.calibrationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.setAsReferenceToolStripMenuItem,
+            this.interpolateToolStripMenuItem});
+            this.calibrationToolStripMenuItem.Name = "calibrationToolStripMenuItem";
+            this.calibrationToolStripMenuItem.Text = "&Calibration";
+            // 
+            // setAsReferenceToolStripMenuItem
+            // 
+            this.setAsReferenceToolStripMenuItem.Name = "setAsReferenceToolStripMenuItem";
+            this.setAsReferenceToolStripMenuItem.Text = "Set as &reference";
+            this.setAsReferenceToolStripMenuItem.Click += new System.EventHandler(this.setAsReferenceToolStripMenuItem_Click);
+            // 
+            // interpolateToolStripMenuItem
+            // 
+            this.interpolateToolStripMenuItem.Name = "interpolateToolStripMenuItem";
+            this.interpolateToolStripMenuItem.Text = "&Interpolate";
+            this.interpolateToolStripMenuItem.Click += new System.EventHandler(this.interpolateToolStripMenuItem_Click);
             // 
             // tabControl
             // 
@@ -84,6 +116,10 @@ namespace TempSensorAnalyzer.GUI
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem calibrationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem setAsReferenceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem interpolateToolStripMenuItem;
         private System.Windows.Forms.TabControl tabControl;
     }
 }

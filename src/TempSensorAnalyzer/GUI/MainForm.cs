@@ -1,6 +1,9 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TempSensorAnalyzer.DataCalibration;
+using TempSensorAnalyzer.DataHandle;
 
 namespace TempSensorAnalyzer.GUI
 {
@@ -33,6 +36,47 @@ namespace TempSensorAnalyzer.GUI
             {
                 MessageBox.Show("Could not read " + path, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyPage page = tabControl.SelectedTab as MyPage;
+            if (page != null && fileDialog.Save(".cal", page.RTCal.FileName))
+                SavePage(page, fileDialog.GetPath().Dequeue());
+        }
+
+        internal void SavePage(MyPage page, string path)
+        {
+            page.RTCal.FileName = Path.GetFileNameWithoutExtension(path);
+            page.IsCalFile = true;
+            page.UpdateNotes();
+            Serialize.WriteToBinaryFile(path, page.Cal);
+        }
+
+        private void setAsReferenceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (MyPage page in tabControl.TabPages)
+                page.RTCal.isReferenceCal = page == tabControl.SelectedTab;
+        }
+
+        private void interpolateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MyPage selected = tabControl.SelectedTab as MyPage;
+            if (selected == null)
+                return;
+            MyPage reference = tabControl.TabPages.Cast<MyPage>().FirstOrDefault(page => page.RTCal.isReferenceCal);
+            if (reference == null)
+            {
+                MessageBox.Show("Set a reference calibration first (Calibration > Set as reference).", "Interpolate");
+                return;
+            }
+
+            RunTimeCal calibrated = new Interpolate().GetInterpolation(reference.RTCal, selected.RTCal);
+            calibrated.isReferenceCal = false;
+            calibrated.isCalFile = false;
+            calibrated.isSaved = false;
+            calibrated.FileName = selected.RTCal.FileName + "_cal";
+            AddPage(new MyPage(calibrated));
         }
 
         private void AddPage(MyPage page)
