@@ -111,6 +111,7 @@ namespace TempSensorAnalyzer.GUI
             // 
             this.rtbNotes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rtbNotes.Name = "rtbNotes";
+            this.rtbNotes.TextChanged += new System.EventHandler(this.rtbNotes_TextChanged);
             // 
             // dgvData
             // 

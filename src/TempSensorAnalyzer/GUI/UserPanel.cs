@@ -17,7 +17,6 @@ namespace TempSensorAnalyzer.GUI
                                            data.Type, data.StartTemp, data.StepTemp, data.StopTemp, data.TimeStamp, data.Version);
             dgvData.DataSource = data.DataPoints;
             rtbNotes.Text = data.Notes;
-            rtbNotes.TextChanged += rtbNotes_TextChanged;
         }
 
         public RunTimeCal RtcData { get; set; }
