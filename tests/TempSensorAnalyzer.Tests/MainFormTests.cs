@@ -109,6 +109,24 @@ namespace TempSensorAnalyzer.Tests
             Assert.ThrowsAny<Exception>(() => new GetCalibration().OpenCalibFile(path));
         }
 
+        [Serializable]
+        public class NotACalibration
+        {
+            public static bool Built;
+
+            [System.Runtime.Serialization.OnDeserialized]
+            private void OnDeserialized(System.Runtime.Serialization.StreamingContext context) { Built = true; }
+        }
+
+        [Fact]
+        public void CalHoldingAnotherTypeThrowsWithoutBuildingIt()
+        {
+            string path = Path.Combine(dir, "other.cal");
+            Serialize.WriteToBinaryFile(path, new NotACalibration());
+            Assert.ThrowsAny<Exception>(() => new GetCalibration().OpenCalibFile(path));
+            Assert.False(NotACalibration.Built);
+        }
+
         [Fact]
         public void EditingNotesMarksCalPageUnsavedUntilTheOldTextIsBack()
         {
