@@ -28,16 +28,8 @@ namespace TempSensorAnalyzer
                     throw new Exception();
                 }
 
-                bool importOK;
-
                 // Ask for a timestamp and note for measurement file.
                 if (importQuestion.ShowDialog() == DialogResult.OK)
-                {
-                    importOK = true;
-                }
-                else importOK = false;
-
-                if (importOK)
                 {
                     data.TimeStamp = importQuestion.GetTimeStamp();
                     data.Notes = importQuestion.GetNotes();
