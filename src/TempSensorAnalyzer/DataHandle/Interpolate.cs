@@ -1,5 +1,3 @@
-using System.Runtime.Serialization.Formatters.Binary;
-
 using TempSensorAnalyzer.DataCalibration;
 
 namespace TempSensorAnalyzer.DataHandle {
